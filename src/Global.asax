@@ -1,0 +1,1 @@
+<%@ Application Inherits="Editor.MvcApplication" Language="C#" %>
